@@ -467,6 +467,14 @@ namespace Com.Dranerel.Pulltorefresh.Library {
                 cb_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_CreateRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_);
             return cb_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_;
         }
+
+        static IntPtr n_CreateRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+        {
+            global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+            global::Android.Util.IAttributeSet p1 = global::Java.Lang.Object.GetObject<global::Android.Util.IAttributeSet> (native_p1, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle (__this.CreateRefreshableView (p0, p1));
+        }
 #pragma warning restore 0169
 	}
 }

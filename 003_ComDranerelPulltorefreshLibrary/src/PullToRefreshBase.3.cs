@@ -81,6 +81,31 @@ namespace Com.Dranerel.Pulltorefresh.Library
 			JNIEnv.CallVoidMethod  (Handle, id_smoothScrollToLonger_I, new JValue (p0));
 		}
 		
+		[System.Obsolete ("deprecated")]
+		[Register ("demo", "()Z", "")]
+		public unsafe bool Demo ()
+		{
+			if (id_demo == IntPtr.Zero)
+				id_demo = JNIEnv.GetMethodID (class_ref, "demo", "()Z");
+			return JNIEnv.CallBooleanMethod  (Handle, id_demo);
+		}
+
+		[Register ("getLoadingLayoutProxy", "(ZZ)Lcom/dranerel/pulltorefresh/library/ILoadingLayout;", "")]
+		public unsafe ILoadingLayout GetLoadingLayoutProxy (bool p0, bool p1)
+		{
+			if (id_getLoadingLayoutProxy_ZZ == IntPtr.Zero)
+				id_getLoadingLayoutProxy_ZZ = JNIEnv.GetMethodID (class_ref, "getLoadingLayoutProxy", "(ZZ)Lcom/dranerel/pulltorefresh/library/ILoadingLayout;");
+			return Java.Lang.Object.GetObject<ILoadingLayout> (JNIEnv.CallObjectMethod  (Handle, id_getLoadingLayoutProxy_ZZ, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("onRefreshComplete", "()V", "")]
+		public unsafe void OnRefreshComplete ()
+		{
+			if (id_onRefreshComplete == IntPtr.Zero)
+				id_onRefreshComplete = JNIEnv.GetMethodID (class_ref, "onRefreshComplete", "()V");
+			JNIEnv.CallVoidMethod  (Handle, id_onRefreshComplete);
+		}
+		
 		/// <summary>
 		/// Ends an active refresh on the Java widget. This binding keeps no refresh state of its
 		/// own, so repeated calls just call Java again.
@@ -575,6 +600,69 @@ namespace Com.Dranerel.Pulltorefresh.Library
 			static Delegate cb_onPullEvent_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_State_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_;
 			
 			IntPtr id_onPullEvent_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_State_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_;
+
+			public IOnPullEventListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			public static Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnPullEventListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+			{
+				return Java.Lang.Object.GetObject<Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnPullEventListener> (handle, transfer);
+			}
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.dranerel.pulltorefresh.library.PullToRefreshBase.OnPullEventListener"));
+				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			static IntPtr java_class_ref = JNIEnv.FindClass ("com/dranerel/pulltorefresh/library/PullToRefreshBase$OnPullEventListener");
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override Type ThresholdType {
+				get { return typeof (IOnPullEventListenerInvoker); }
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnPullEvent_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_State_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_Handler ()
+			{
+				if (cb_onPullEvent_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_State_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ == null)
+					cb_onPullEvent_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_State_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_OnPullEvent_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_State_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_);
+				return cb_onPullEvent_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_State_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_;
+			}
+
+			static void n_OnPullEvent_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_State_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+			{
+				IOnPullEventListener __this = Java.Lang.Object.GetObject<IOnPullEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				PullToRefreshBase p0 = Java.Lang.Object.GetObject<PullToRefreshBase> (native_p0, JniHandleOwnership.DoNotTransfer);
+				PullToRefreshState p1 = Java.Lang.Object.GetObject<PullToRefreshState> (native_p1, JniHandleOwnership.DoNotTransfer);
+				PullToRefreshMode p2 = Java.Lang.Object.GetObject<PullToRefreshMode> (native_p2, JniHandleOwnership.DoNotTransfer);
+				__this.OnPullEvent (p0, p1, p2);
+			}
+#pragma warning restore 0169
+
+			public unsafe void OnPullEvent (PullToRefreshBase p0, PullToRefreshState p1, PullToRefreshMode p2)
+			{
+				if (id_onPullEvent_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_State_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ == IntPtr.Zero)
+					id_onPullEvent_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_State_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ = JNIEnv.GetMethodID (class_ref, "onPullEvent", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshBase;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$State;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)V");
+				JNIEnv.CallVoidMethod (Handle, id_onPullEvent_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_State_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1), new JValue (p2));
+			}
 		}
 	}
 }

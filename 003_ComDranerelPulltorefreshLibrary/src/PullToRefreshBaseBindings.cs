@@ -7,7 +7,6 @@ using Android.Views.Animations;
 using Android.Widget;
 using Java.Interop;
 using Java.Lang;
-using Java.Net;
 using System;
 namespace Com.Dranerel.Pulltorefresh.Library {
 	public abstract partial class PullToRefreshBase : global::Android.Widget.LinearLayout, global::Com.Dranerel.Pulltorefresh.Library.IPullToRefresh {

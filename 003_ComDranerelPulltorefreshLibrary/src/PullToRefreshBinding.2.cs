@@ -46,6 +46,26 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 		[global::Android.Runtime.Register ("com/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation", DoNotGenerateAcw=true)]
 		public sealed partial class Orientation : global::Java.Lang.Enum {
 
+			internal Orientation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			internal static IntPtr java_class_handle;
+			internal static IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (Orientation); }
+			}
+
+			static IntPtr id_valueOf_Ljava_lang_String_;
+			static IntPtr id_values;
+
 			/// <summary>
 			/// Orientation binds to the Java Orientation enum, and its lookups go through the Java
 			/// class.

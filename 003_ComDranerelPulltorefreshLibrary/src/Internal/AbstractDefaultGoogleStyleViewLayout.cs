@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 	[global::Android.Runtime.Register ("com/dranerel/pulltorefresh/library/internal/AbstractDefaultGoogleStyleViewLayout", DoNotGenerateAcw=true)]
-	public abstract partial class AbstractDefaultGoogleStyleViewLayout : global::Com.Dranerel.Pulltorefresh.Library.Internal.GoogleStyleViewLayout {
+	public abstract partial class AbstractDefaultGoogleStyleViewLayout : global::Com.Dranerel.Pulltorefresh.Library.GoogleStyleViewLayout {
 		/// <summary>
 		/// Cached JNI class reference, filled on first use of class_ref. It hides the base class's
 		/// field so this type resolves its own Java class rather than GoogleStyleViewLayout.

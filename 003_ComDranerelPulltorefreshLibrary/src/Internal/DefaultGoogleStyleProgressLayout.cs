@@ -2,7 +2,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dranerel.pulltorefresh.library.internal']/class[@name='DefaultGoogleStyleProgressLayout']"
 	[global::Android.Runtime.Register ("com/dranerel/pulltorefresh/library/internal/DefaultGoogleStyleProgressLayout", DoNotGenerateAcw = true)]
-	public class DefaultGoogleStyleProgressLayout : global::Com.Dranerel.Pulltorefresh.Library.Internal.GoogleStyleProgressLayout
+	public class DefaultGoogleStyleProgressLayout : global::Com.Dranerel.Pulltorefresh.Library.GoogleStyleProgressLayout
 	{
 		/// <summary>
 		/// Filled lazily through class_ref with the Java class reference for this type.

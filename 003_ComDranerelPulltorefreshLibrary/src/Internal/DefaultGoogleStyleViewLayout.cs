@@ -4,7 +4,6 @@ using Android.Runtime;
 
 using Object = Java.Lang.Object;
 using Java.Lang;
-using Java.Lang.Reflect;
 
 namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 	/// <summary>

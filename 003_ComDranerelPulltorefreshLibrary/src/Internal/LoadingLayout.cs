@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dranerel.pulltorefresh.library.internal']/class[@name='LoadingLayout']"
 	[global::Android.Runtime.Register ("com/dranerel/pulltorefresh/library/internal/LoadingLayout", DoNotGenerateAcw=true)]
-	public abstract class LoadingLayout : global::Android.Widget.FrameLayout, global::Com.Dranerel.Pulltorefresh.Library.Internal.ILoadingLayout {
+	public abstract class LoadingLayout : global::Android.Widget.FrameLayout, global::Com.Dranerel.Pulltorefresh.Library.ILoadingLayout {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dranerel.pulltorefresh.library.internal']/class[@name='LoadingLayout']/field[@name='mHeaderImage']"
 		[Register ("mHeaderImage")]
 		protected global::Android.Widget.ImageView MHeaderImage {

@@ -78,6 +78,17 @@ namespace Android.Runtime
 		}
 	}
 
+	public static class CharSequence
+	{
+		/// <summary>A new local reference to the Java CharSequence, or to a new Java string of its text.</summary>
+		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value)
+		{
+			if (value == null)
+				return IntPtr.Zero;
+			return value.Handle != IntPtr.Zero ? JNIEnv.ToLocalJniHandle (value) : JNIEnv.NewString (value.ToString ());
+		}
+	}
+
 	public static class ResourceIdManager
 	{
 		/// <summary>

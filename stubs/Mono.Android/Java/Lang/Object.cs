@@ -92,14 +92,6 @@ namespace Java.Lang
 	{
 	}
 
-	public static class CharSequence
-	{
-		public static IntPtr ToLocalJniHandle (ICharSequence value)
-		{
-			return JNIEnv.ToLocalJniHandle (value);
-		}
-	}
-
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
 	public sealed class String : Object, ICharSequence
 	{
