@@ -11,6 +11,23 @@ using System;
 namespace Com.Dranerel.Pulltorefresh.Library {
 	public abstract partial class PullToRefreshBase : global::Android.Widget.LinearLayout, global::Com.Dranerel.Pulltorefresh.Library.IPullToRefresh {
 
+#pragma warning disable 0169
+		static Delegate GetSetLoadingDrawable_Landroid_graphics_drawable_Drawable_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_Handler ()
+		{
+			if (cb_setLoadingDrawable_Landroid_graphics_drawable_Drawable_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ == null)
+				cb_setLoadingDrawable_Landroid_graphics_drawable_Drawable_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_SetLoadingDrawable_Landroid_graphics_drawable_Drawable_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_);
+			return cb_setLoadingDrawable_Landroid_graphics_drawable_Drawable_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_;
+		}
+
+		static void n_SetLoadingDrawable_Landroid_graphics_drawable_Drawable_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Graphics.Drawables.Drawable p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.PullToRefreshMode p1 = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.PullToRefreshMode> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetLoadingDrawable (p0, p1);
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// The Register attribute ties this method to the Java setLoadingDrawable with the exact
 		/// JNI signature. It also names the connector that builds the callback Java uses when a C#

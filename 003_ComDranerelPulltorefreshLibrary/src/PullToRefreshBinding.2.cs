@@ -23,6 +23,76 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 
 		}
 
+		[Register ("com/dranerel/pulltorefresh/library/PullToRefreshBase$OnRefreshListener", DoNotGenerateAcw=true)]
+		internal class IOnRefreshListenerInvoker : global::Java.Lang.Object, global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnRefreshListener {
+
+			IntPtr class_ref;
+
+			public IOnRefreshListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			public static global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnRefreshListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnRefreshListener> (handle, transfer);
+			}
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.dranerel.pulltorefresh.library.PullToRefreshBase.OnRefreshListener"));
+				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			static IntPtr java_class_ref = JNIEnv.FindClass ("com/dranerel/pulltorefresh/library/PullToRefreshBase$OnRefreshListener");
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override Type ThresholdType {
+				get { return typeof (IOnRefreshListenerInvoker); }
+			}
+
+			static Delegate cb_onRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_;
+		#pragma warning disable 0169
+			static Delegate GetOnRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Handler ()
+			{
+				if (cb_onRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ == null)
+					cb_onRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_);
+				return cb_onRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_;
+			}
+
+			static void n_OnRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnRefreshListener __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnRefreshListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase p0 = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.OnRefresh (p0);
+			}
+		#pragma warning restore 0169
+
+			IntPtr id_onRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_;
+			public unsafe void OnRefresh (global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase p0)
+			{
+				if (id_onRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ == IntPtr.Zero)
+					id_onRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ = JNIEnv.GetMethodID (class_ref, "onRefresh", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshBase;)V");
+				JNIEnv.CallVoidMethod (Handle, id_onRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_, new JValue (p0));
+			}
+
+		}
+
 		/// <summary>
 		/// <para>This interface is provided so that people can be notified when Pull-to-Refresh is enabled, and when the user enables/disables it. This is especially useful to save and restore the enabled/disabled state when the Activity's onSaveInstanceState/onRestoreInstanceState methods are called.</para>
 		/// </summary>
@@ -40,6 +110,101 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			/// </summary>
 			[Register ("onPullUpToRefresh", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshBase;)V", "GetOnPullUpToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Handler:Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase/IOnRefreshListener2Invoker, PullToRefreshBinding")]
 			void OnPullUpToRefresh (global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase p0);
+
+		}
+
+		[Register ("com/dranerel/pulltorefresh/library/PullToRefreshBase$OnRefreshListener2", DoNotGenerateAcw=true)]
+		internal class IOnRefreshListener2Invoker : global::Java.Lang.Object, global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnRefreshListener2 {
+
+			IntPtr class_ref;
+
+			public IOnRefreshListener2Invoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			public static global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnRefreshListener2 GetObject (IntPtr handle, JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnRefreshListener2> (handle, transfer);
+			}
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.dranerel.pulltorefresh.library.PullToRefreshBase.OnRefreshListener2"));
+				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			static IntPtr java_class_ref = JNIEnv.FindClass ("com/dranerel/pulltorefresh/library/PullToRefreshBase$OnRefreshListener2");
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override Type ThresholdType {
+				get { return typeof (IOnRefreshListener2Invoker); }
+			}
+
+			static Delegate cb_onPullDownToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_;
+		#pragma warning disable 0169
+			static Delegate GetOnPullDownToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Handler ()
+			{
+				if (cb_onPullDownToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ == null)
+					cb_onPullDownToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnPullDownToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_);
+				return cb_onPullDownToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_;
+			}
+
+			static void n_OnPullDownToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnRefreshListener2 __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnRefreshListener2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase p0 = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.OnPullDownToRefresh (p0);
+			}
+		#pragma warning restore 0169
+
+			IntPtr id_onPullDownToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_;
+			public unsafe void OnPullDownToRefresh (global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase p0)
+			{
+				if (id_onPullDownToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ == IntPtr.Zero)
+					id_onPullDownToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ = JNIEnv.GetMethodID (class_ref, "onPullDownToRefresh", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshBase;)V");
+				JNIEnv.CallVoidMethod (Handle, id_onPullDownToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_, new JValue (p0));
+			}
+
+			static Delegate cb_onPullUpToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_;
+		#pragma warning disable 0169
+			static Delegate GetOnPullUpToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Handler ()
+			{
+				if (cb_onPullUpToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ == null)
+					cb_onPullUpToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnPullUpToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_);
+				return cb_onPullUpToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_;
+			}
+
+			static void n_OnPullUpToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnRefreshListener2 __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnRefreshListener2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase p0 = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.OnPullUpToRefresh (p0);
+			}
+		#pragma warning restore 0169
+
+			IntPtr id_onPullUpToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_;
+			public unsafe void OnPullUpToRefresh (global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase p0)
+			{
+				if (id_onPullUpToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ == IntPtr.Zero)
+					id_onPullUpToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_ = JNIEnv.GetMethodID (class_ref, "onPullUpToRefresh", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshBase;)V");
+				JNIEnv.CallVoidMethod (Handle, id_onPullUpToRefresh_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_, new JValue (p0));
+			}
 
 		}
 
@@ -110,6 +275,75 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			/// </summary>
 			[Register ("onSmoothScrollFinished", "()V", "GetOnSmoothScrollFinishedHandler:Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase/IOnSmoothScrollFinishedListenerInvoker, PullToRefreshBinding")]
 			void OnSmoothScrollFinished ();
+
+		}
+
+		[Register ("com/dranerel/pulltorefresh/library/PullToRefreshBase$OnSmoothScrollFinishedListener", DoNotGenerateAcw=true)]
+		internal class IOnSmoothScrollFinishedListenerInvoker : global::Java.Lang.Object, global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnSmoothScrollFinishedListener {
+
+			IntPtr class_ref;
+
+			public IOnSmoothScrollFinishedListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			public static global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnSmoothScrollFinishedListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnSmoothScrollFinishedListener> (handle, transfer);
+			}
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.dranerel.pulltorefresh.library.PullToRefreshBase.OnSmoothScrollFinishedListener"));
+				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			static IntPtr java_class_ref = JNIEnv.FindClass ("com/dranerel/pulltorefresh/library/PullToRefreshBase$OnSmoothScrollFinishedListener");
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override Type ThresholdType {
+				get { return typeof (IOnSmoothScrollFinishedListenerInvoker); }
+			}
+
+			static Delegate cb_onSmoothScrollFinished;
+		#pragma warning disable 0169
+			static Delegate GetOnSmoothScrollFinishedHandler ()
+			{
+				if (cb_onSmoothScrollFinished == null)
+					cb_onSmoothScrollFinished = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnSmoothScrollFinished);
+				return cb_onSmoothScrollFinished;
+			}
+
+			static void n_OnSmoothScrollFinished (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnSmoothScrollFinishedListener __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.IOnSmoothScrollFinishedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.OnSmoothScrollFinished ();
+			}
+		#pragma warning restore 0169
+
+			IntPtr id_onSmoothScrollFinished;
+			public unsafe void OnSmoothScrollFinished ()
+			{
+				if (id_onSmoothScrollFinished == IntPtr.Zero)
+					id_onSmoothScrollFinished = JNIEnv.GetMethodID (class_ref, "onSmoothScrollFinished", "()V");
+				JNIEnv.CallVoidMethod (Handle, id_onSmoothScrollFinished);
+			}
 
 		}
 

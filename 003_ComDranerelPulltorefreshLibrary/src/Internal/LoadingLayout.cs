@@ -1039,4 +1039,79 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 	}
 
 }
+
+// Metadata.xml XPath class reference: path="/api/package[@name='com.dranerel.pulltorefresh.library.internal']/class[@name='LoadingLayout']"
+[global::Android.Runtime.Register ("com/dranerel/pulltorefresh/library/internal/LoadingLayout", DoNotGenerateAcw=true)]
+internal class LoadingLayoutInvoker : global::Com.Dranerel.Pulltorefresh.Library.Internal.LoadingLayout {
+	static IntPtr id_getDefaultDrawableResId;
+	static IntPtr id_onLoadingDrawableSet_Landroid_graphics_drawable_Drawable_;
+	static IntPtr id_onPullImpl_F;
+	static IntPtr id_pullToRefreshImpl;
+	static IntPtr id_refreshingImpl;
+	static IntPtr id_releaseToRefreshImpl;
+	static IntPtr id_resetImpl;
+
+	public LoadingLayoutInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (LoadingLayoutInvoker); }
+	}
+
+	protected override int DefaultDrawableResId {
+		[Register ("getDefaultDrawableResId", "()I", "GetGetDefaultDrawableResIdHandler")]
+		get {
+			if (id_getDefaultDrawableResId == IntPtr.Zero)
+				id_getDefaultDrawableResId = JNIEnv.GetMethodID (global::Com.Dranerel.Pulltorefresh.Library.Internal.LoadingLayout.class_ref, "getDefaultDrawableResId", "()I");
+			return JNIEnv.CallIntMethod (Handle, id_getDefaultDrawableResId);
+		}
+	}
+
+	[Register ("onLoadingDrawableSet", "(Landroid/graphics/drawable/Drawable;)V", "GetOnLoadingDrawableSet_Landroid_graphics_drawable_Drawable_Handler")]
+	protected override void OnLoadingDrawableSet (global::Android.Graphics.Drawables.Drawable p0)
+	{
+		if (id_onLoadingDrawableSet_Landroid_graphics_drawable_Drawable_ == IntPtr.Zero)
+			id_onLoadingDrawableSet_Landroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (global::Com.Dranerel.Pulltorefresh.Library.Internal.LoadingLayout.class_ref, "onLoadingDrawableSet", "(Landroid/graphics/drawable/Drawable;)V");
+		JNIEnv.CallVoidMethod (Handle, id_onLoadingDrawableSet_Landroid_graphics_drawable_Drawable_, new JValue (p0));
+	}
+
+	[Register ("onPullImpl", "(F)V", "GetOnPullImpl_FHandler")]
+	protected override void OnPullImpl (float p0)
+	{
+		if (id_onPullImpl_F == IntPtr.Zero)
+			id_onPullImpl_F = JNIEnv.GetMethodID (global::Com.Dranerel.Pulltorefresh.Library.Internal.LoadingLayout.class_ref, "onPullImpl", "(F)V");
+		JNIEnv.CallVoidMethod (Handle, id_onPullImpl_F, new JValue (p0));
+	}
+
+	[Register ("pullToRefreshImpl", "()V", "GetPullToRefreshImplHandler")]
+	protected override void PullToRefreshImpl ()
+	{
+		if (id_pullToRefreshImpl == IntPtr.Zero)
+			id_pullToRefreshImpl = JNIEnv.GetMethodID (global::Com.Dranerel.Pulltorefresh.Library.Internal.LoadingLayout.class_ref, "pullToRefreshImpl", "()V");
+		JNIEnv.CallVoidMethod (Handle, id_pullToRefreshImpl);
+	}
+
+	[Register ("refreshingImpl", "()V", "GetRefreshingImplHandler")]
+	protected override void RefreshingImpl ()
+	{
+		if (id_refreshingImpl == IntPtr.Zero)
+			id_refreshingImpl = JNIEnv.GetMethodID (global::Com.Dranerel.Pulltorefresh.Library.Internal.LoadingLayout.class_ref, "refreshingImpl", "()V");
+		JNIEnv.CallVoidMethod (Handle, id_refreshingImpl);
+	}
+
+	[Register ("releaseToRefreshImpl", "()V", "GetReleaseToRefreshImplHandler")]
+	protected override void ReleaseToRefreshImpl ()
+	{
+		if (id_releaseToRefreshImpl == IntPtr.Zero)
+			id_releaseToRefreshImpl = JNIEnv.GetMethodID (global::Com.Dranerel.Pulltorefresh.Library.Internal.LoadingLayout.class_ref, "releaseToRefreshImpl", "()V");
+		JNIEnv.CallVoidMethod (Handle, id_releaseToRefreshImpl);
+	}
+
+	[Register ("resetImpl", "()V", "GetResetImplHandler")]
+	protected override void ResetImpl ()
+	{
+		if (id_resetImpl == IntPtr.Zero)
+			id_resetImpl = JNIEnv.GetMethodID (global::Com.Dranerel.Pulltorefresh.Library.Internal.LoadingLayout.class_ref, "resetImpl", "()V");
+		JNIEnv.CallVoidMethod (Handle, id_resetImpl);
+	}
+}
 }

@@ -388,7 +388,7 @@ namespace Android.Runtime
 					var register = method.GetCustomAttribute<RegisterAttribute> (false);
 					if (register == null || register.Name != name || register.Signature != signature)
 						continue;
-					if (string.IsNullOrEmpty (register.Connector) || !method.IsVirtual || !OverriddenInManagedCode (managed, method))
+					if (string.IsNullOrEmpty (register.Connector) || !method.IsVirtual || method.IsFinal || !OverriddenInManagedCode (managed, method))
 						return null;
 					return Connector (register.Connector, type);
 				}
@@ -428,10 +428,12 @@ namespace Android.Runtime
 			var type = parts.Length == 1 ? declaring : Type.GetType (parts [1].Replace ('/', '+'), false);
 			if (type == null)
 				throw new TypeLoadException ($"The connector '{connector}' names a type that does not exist.");
-			var getter = type.GetMethod (parts [0], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null);
-			if (getter == null)
-				throw new MissingMethodException (type.FullName, parts [0]);
-			return getter;
+			for (var owner = type; owner != null; owner = owner.BaseType) {
+				var getter = owner.GetMethod (parts [0], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+				if (getter != null)
+					return getter;
+			}
+			throw new MissingMethodException (type.FullName, parts [0]);
 		}
 
 		internal static object CallStatic (IntPtr cls, IntPtr method, JValue[] args)
