@@ -571,7 +571,7 @@ namespace Android.Runtime
 				}
 			}
 			var type = WrapperType (target, wanted);
-			return Activator.CreateInstance (type, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { handle, transfer }, null);
+			return Activator.CreateInstance (type, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DoNotWrapExceptions, null, new object[] { handle, transfer }, null);
 		}
 
 		static Type WrapperType (JObject target, Type wanted)
