@@ -26,8 +26,10 @@ namespace Java.Lang
 			get { return handle; }
 		}
 
+		static IntPtr java_class_handle;
+
 		protected virtual IntPtr ThresholdClass {
-			get { return JNIEnv.FindClass ("java/lang/Object"); }
+			get { return JNIEnv.FindClass ("java/lang/Object", ref java_class_handle); }
 		}
 
 		protected virtual Type ThresholdType {
