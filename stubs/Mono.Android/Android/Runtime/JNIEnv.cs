@@ -174,12 +174,12 @@ namespace Android.Runtime
 
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
-			JavaVM.CallStatic (jclass, jmethod, parms);
+			JavaVM.Call (jclass, jmethod, parms, true);
 		}
 
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
-			return JavaVM.NewRef ((JObject) JavaVM.CallStatic (jclass, jmethod, parms));
+			return JavaVM.NewRef ((JObject) JavaVM.Call (jclass, jmethod, parms, true));
 		}
 
 		// fields

@@ -39,7 +39,7 @@ namespace Android.Runtime
 
 	static class JavaVM
 	{
-		internal static readonly object Gate = new object ();
+		static readonly object Gate = new object ();
 		static readonly IntPtr Env = (IntPtr) 0x10;
 		static readonly Dictionary<IntPtr, JObject> refs = new Dictionary<IntPtr, JObject> ();
 		static readonly HashSet<IntPtr> globals = new HashSet<IntPtr> ();
@@ -312,8 +312,9 @@ namespace Android.Runtime
 
 		// calls
 
-		/// <summary>A call from C# into Java. A virtual call on an object whose Java class was made
-		/// for a managed subclass or implementor goes to the managed method through its connector.</summary>
+		/// <summary>A call from C# into Java (a static one names the class as self). A virtual call on an
+		/// object whose Java class was made for a managed subclass or implementor goes to the managed
+		/// method through its connector.</summary>
 		internal static object Call (IntPtr self, IntPtr method, JValue[] args, bool nonvirtual)
 		{
 			var target = Resolve (self);
@@ -434,14 +435,6 @@ namespace Android.Runtime
 					return getter;
 			}
 			throw new MissingMethodException (type.FullName, parts [0]);
-		}
-
-		internal static object CallStatic (IntPtr cls, IntPtr method, JValue[] args)
-		{
-			var owner = Resolve (cls);
-			var member = Member (method);
-			var values = Decode (Parameters (member.Signature, out var returns), args ?? new JValue [0]);
-			return Answer (owner, member, values, returns);
 		}
 
 		/// <summary>What the Java side answers by itself: the call is recorded, then the plain rule.</summary>
