@@ -52,10 +52,22 @@ namespace Tests
 		[Fact]
 		public void AnOverridesBaseCallGoesToJavaNonvirtuallyAndDoesNotComeBack ()
 		{
-			var progress = new ProgressLayout (Context (), New<TypedArray> ("android/content/res/TypedArray"));
+			var context = Context ();
+			var attributes = New<TypedArray> ("android/content/res/TypedArray");
+			var progress = new ProgressLayout (context, attributes);
 			Call (progress, "pullToRefresh", "()V");
 			Assert.Equal (new[] { "pullToRefresh" }, progress.Heard);
 			Assert.Equal (new[] { "<init>", "pullToRefresh" }, CallNames (progress));
+
+			// Overrides that read the base getter.
+			var layout = new ViewLayout (context, attributes);
+			Assert.Equal (1, layout.ContentSize);
+			Assert.Equal (new[] { "<init>", "getContentSize" }, CallNames (layout));
+			var list = New<ActivatedList> (JNIEnv.GetJniName (typeof (ActivatedList)));
+			foreach (var view in new PullToRefreshBase[] { new Grid (context), new ExpandableList (context), new HorizontalScroll (context), new Web (context), list }) {
+				Assert.Null (view.PullToRefreshScrollDirection);
+				Assert.Equal (new[] { "getPullToRefreshScrollDirection" }, CallNames (view).Where (n => n != "<init>"));
+			}
 		}
 
 		[Fact]
@@ -236,6 +248,7 @@ namespace Tests
 			protected override void ResetImpl () => Heard.Add ("resetImpl");
 			protected override void OnPullImpl (float scale) => Heard.Add ($"onPullImpl {scale}");
 			public override void OnPull (float scale) => Heard.Add ($"onPull {scale}");
+			public override int ContentSize => base.ContentSize + 1;
 		}
 
 		class ProgressLayout : DefaultGoogleStyleProgressLayout
@@ -265,6 +278,43 @@ namespace Tests
 			}
 
 			public LoadingLayout Header => HeaderLayout;
+			public override PullToRefreshBase.Orientation PullToRefreshScrollDirection => base.PullToRefreshScrollDirection;
+		}
+
+		class ExpandableList : PullToRefreshExpandableListView
+		{
+			public ExpandableList (Context context) : base (context)
+			{
+			}
+
+			public override PullToRefreshBase.Orientation PullToRefreshScrollDirection => base.PullToRefreshScrollDirection;
+		}
+
+		class HorizontalScroll : PullToRefreshHorizontalScrollView
+		{
+			public HorizontalScroll (Context context) : base (context)
+			{
+			}
+
+			public override PullToRefreshBase.Orientation PullToRefreshScrollDirection => base.PullToRefreshScrollDirection;
+		}
+
+		class Web : PullToRefreshWebView
+		{
+			public Web (Context context) : base (context)
+			{
+			}
+
+			public override PullToRefreshBase.Orientation PullToRefreshScrollDirection => base.PullToRefreshScrollDirection;
+		}
+
+		class ActivatedList : PullToRefreshListView
+		{
+			public ActivatedList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+
+			public override PullToRefreshBase.Orientation PullToRefreshScrollDirection => base.PullToRefreshScrollDirection;
 		}
 
 		class Listener : Java.Lang.Object, PullToRefreshBase.IOnSmoothScrollFinishedListener, IIndicatorLayout, IEmptyViewMethodAccessor, ILoadingLayout

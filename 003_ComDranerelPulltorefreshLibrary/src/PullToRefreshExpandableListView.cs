@@ -160,7 +160,10 @@ namespace Com.Dranerel.Pulltorefresh.Library
                     id_getPullToRefreshScrollDirection = JNIEnv.GetMethodID(class_ref, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;");
                 // The result is a fresh local reference; TransferLocalRef hands it to the wrapper,
                 // which releases it.
-                return Java.Lang.Object.GetObject<PullToRefreshBase.Orientation>(JNIEnv.CallObjectMethod(Handle, id_getPullToRefreshScrollDirection), JniHandleOwnership.TransferLocalRef);
+                if (GetType() == ThresholdType)
+                    return Java.Lang.Object.GetObject<PullToRefreshBase.Orientation>(JNIEnv.CallObjectMethod(Handle, id_getPullToRefreshScrollDirection), JniHandleOwnership.TransferLocalRef);
+                else
+                    return Java.Lang.Object.GetObject<PullToRefreshBase.Orientation>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;")), JniHandleOwnership.TransferLocalRef);
             }
         }
 

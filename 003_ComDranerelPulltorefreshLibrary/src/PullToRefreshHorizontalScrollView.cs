@@ -203,10 +203,12 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			get {
 				if (id_getPullToRefreshScrollDirection == IntPtr.Zero)
 					id_getPullToRefreshScrollDirection = JNIEnv.GetMethodID (class_ref, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;");
-				// Scroll direction is not overridable from managed code here, so only a plain
-				// virtual call is made; the returned local reference is owned and released by the
-				// wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.Orientation> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getPullToRefreshScrollDirection), JniHandleOwnership.TransferLocalRef);
+				// Same dispatch rule as the pull checks; the returned local reference is owned and
+				// released by the wrapper.
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.Orientation> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getPullToRefreshScrollDirection), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.Orientation> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -39,7 +39,10 @@ namespace Com.Dranerel.Pulltorefresh.Library
             {
                 if (id_getPullToRefreshScrollDirection == IntPtr.Zero)
                     id_getPullToRefreshScrollDirection = JNIEnv.GetMethodID(class_ref, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;");
-                return Java.Lang.Object.GetObject<PullToRefreshBase.Orientation>(JNIEnv.CallObjectMethod(Handle, id_getPullToRefreshScrollDirection), JniHandleOwnership.TransferLocalRef);
+                if (GetType() == ThresholdType)
+                    return Java.Lang.Object.GetObject<PullToRefreshBase.Orientation>(JNIEnv.CallObjectMethod(Handle, id_getPullToRefreshScrollDirection), JniHandleOwnership.TransferLocalRef);
+                else
+                    return Java.Lang.Object.GetObject<PullToRefreshBase.Orientation>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;")), JniHandleOwnership.TransferLocalRef);
             }
         }
 

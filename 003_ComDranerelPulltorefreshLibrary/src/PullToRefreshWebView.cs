@@ -284,9 +284,12 @@ namespace Com.Dranerel.Pulltorefresh.Library
 			get {
 				if (id_getPullToRefreshScrollDirection == IntPtr.Zero)
 					id_getPullToRefreshScrollDirection = JNIEnv.GetMethodID (class_ref, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;");
-				// Always a virtual call, with no ThresholdType check. The wrapper takes over the
-				// local ref from CallObjectMethod.
-				return global::Java.Lang.Object.GetObject<Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.Orientation> (JNIEnv.CallObjectMethod  (Handle, id_getPullToRefreshScrollDirection), JniHandleOwnership.TransferLocalRef);
+				// Virtual only for the exact type, nonvirtual for a managed subclass. The wrapper
+				// takes over the local ref from the call.
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.Orientation> (JNIEnv.CallObjectMethod  (Handle, id_getPullToRefreshScrollDirection), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.Orientation> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

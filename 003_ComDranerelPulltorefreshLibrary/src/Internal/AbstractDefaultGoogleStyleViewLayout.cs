@@ -96,8 +96,8 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 		/// </summary>
 		static IntPtr id_getContentSize;
 		/// <summary>
-		/// There is no connector, so the getter always calls the Java method. A managed override of
-		/// this property would be ignored when Java code calls getContentSize.
+		/// A C# subclass gets a nonvirtual call, so an override that reads base.ContentSize reaches
+		/// Java's method and does not come back into itself.
 		/// </summary>
 		public override int ContentSize {
 			// Metadata.xml XPath method reference: path="package[@name='com.dranerel.pulltorefresh.library.internal']/class[@name='AbstractDefaultGoogleStyleViewLayout']/method[@name='getContentSize' and count(parameter)=0]"
@@ -107,7 +107,10 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 				// would be retried on the next call.
 				if (id_getContentSize == IntPtr.Zero)
 					id_getContentSize = JNIEnv.GetMethodID (class_ref, "getContentSize", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_getContentSize);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getContentSize);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getContentSize", "()I"));
 			}
 		}
 

@@ -66,10 +66,13 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal
 			// The C# string becomes a Java string local reference. A null p1 becomes a null Java
 			// reference.
 			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
-			global::Android.Runtime.JNIEnv.CallStaticVoidMethod (class_ref, id_notNull_Ljava_lang_Object_Ljava_lang_String_, new global::Android.Runtime.JValue [] { new global::Android.Runtime.JValue (p0), new global::Android.Runtime.JValue (native_p1) });
-			// Local references are limited, so the string is deleted only after the call has
-			// finished using it. Deleting it earlier would pass a dangling reference.
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallStaticVoidMethod (class_ref, id_notNull_Ljava_lang_Object_Ljava_lang_String_, new global::Android.Runtime.JValue [] { new global::Android.Runtime.JValue (p0), new global::Android.Runtime.JValue (native_p1) });
+			} finally {
+				// Local references are limited, so the string is deleted once the call has
+				// finished using it, also when the Java assertion throws.
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 	}
 }
