@@ -39,10 +39,12 @@ namespace Com.Dranerel.Pulltorefresh.Library
             {
                 if (id_getPullToRefreshScrollDirection == IntPtr.Zero)
                     id_getPullToRefreshScrollDirection = JNIEnv.GetMethodID(class_ref, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;");
+                IntPtr handle;
                 if (GetType() == ThresholdType)
-                    return Java.Lang.Object.GetObject<PullToRefreshBase.Orientation>(JNIEnv.CallObjectMethod(Handle, id_getPullToRefreshScrollDirection), JniHandleOwnership.TransferLocalRef);
+                    handle = JNIEnv.CallObjectMethod(Handle, id_getPullToRefreshScrollDirection);
                 else
-                    return Java.Lang.Object.GetObject<PullToRefreshBase.Orientation>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;")), JniHandleOwnership.TransferLocalRef);
+                    handle = JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;"));
+                return Java.Lang.Object.GetObject<PullToRefreshBase.Orientation>(handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
