@@ -77,7 +77,7 @@ namespace Com.Dranerel.Pulltorefresh.Library
 			// DoNotTransfer leaves the reference with the Java caller; the callback only borrows
 			// it.
 			global::Com.Dranerel.Pulltorefresh.Library.IGoogleStyleProgressLayout __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.IGoogleStyleProgressLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Dranerel.Pulltorefresh.Library.IPullToRefreshConsumer) __this).OnPull (p0);
+			__this.OnPull (p0);
 		}
 		IntPtr id_onPull_F;
 		public void OnPull (float p0)
@@ -98,7 +98,7 @@ namespace Com.Dranerel.Pulltorefresh.Library
 		static void n_PullToRefresh (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dranerel.Pulltorefresh.Library.IGoogleStyleProgressLayout __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.IGoogleStyleProgressLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Dranerel.Pulltorefresh.Library.IPullToRefreshConsumer) __this).PullToRefresh ();
+			__this.PullToRefresh ();
 		}
 		IntPtr id_pullToRefresh;
 		public void PullToRefresh ()
@@ -119,7 +119,7 @@ namespace Com.Dranerel.Pulltorefresh.Library
 		static void n_Refreshing (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dranerel.Pulltorefresh.Library.IGoogleStyleProgressLayout __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.IGoogleStyleProgressLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Dranerel.Pulltorefresh.Library.IPullToRefreshConsumer) __this).Refreshing ();
+			__this.Refreshing ();
 		}
 		IntPtr id_refreshing;
 		public void Refreshing ()
@@ -140,7 +140,7 @@ namespace Com.Dranerel.Pulltorefresh.Library
 		static void n_ReleaseToRefresh (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dranerel.Pulltorefresh.Library.IGoogleStyleProgressLayout __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.IGoogleStyleProgressLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Dranerel.Pulltorefresh.Library.IPullToRefreshConsumer) __this).ReleaseToRefresh ();
+			__this.ReleaseToRefresh ();
 		}
 		IntPtr id_releaseToRefresh;
 		public void ReleaseToRefresh ()
@@ -161,7 +161,7 @@ namespace Com.Dranerel.Pulltorefresh.Library
 		static void n_Reset (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dranerel.Pulltorefresh.Library.IGoogleStyleProgressLayout __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.IGoogleStyleProgressLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Dranerel.Pulltorefresh.Library.IPullToRefreshConsumer) __this).Reset ();
+			__this.Reset ();
 		}
 		IntPtr id_reset;
 		public void Reset ()

@@ -175,14 +175,14 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			get {
 				if (id_getFilterTouchEvents == IntPtr.Zero)
 					id_getFilterTouchEvents = JNIEnv.GetMethodID (class_ref, "getFilterTouchEvents", "()Z");
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_getFilterTouchEvents);
+				return JNIEnv.CallBooleanMethod (Handle, id_getFilterTouchEvents);
 			}
 			set {
 				if (id_setFilterTouchEvents_Z == IntPtr.Zero)
 					id_setFilterTouchEvents_Z = JNIEnv.GetMethodID (class_ref, "setFilterTouchEvents", "(Z)V");
 				// "(Z)V" means one boolean parameter and a void return. JValue wraps the bool for
 				// the variadic call.
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setFilterTouchEvents_Z, new JValue (value));
+				JNIEnv.CallVoidMethod (Handle, id_setFilterTouchEvents_Z, new JValue (value));
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			get {
 				if (id_isPullToRefreshEnabled == IntPtr.Zero)
 					id_isPullToRefreshEnabled = JNIEnv.GetMethodID (class_ref, "isPullToRefreshEnabled", "()Z");
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isPullToRefreshEnabled);
+				return JNIEnv.CallBooleanMethod (Handle, id_isPullToRefreshEnabled);
 			}
 		}
 
@@ -335,12 +335,12 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			get {
 				if (id_isPullToRefreshOverScrollEnabled == IntPtr.Zero)
 					id_isPullToRefreshOverScrollEnabled = JNIEnv.GetMethodID (class_ref, "isPullToRefreshOverScrollEnabled", "()Z");
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isPullToRefreshOverScrollEnabled);
+				return JNIEnv.CallBooleanMethod (Handle, id_isPullToRefreshOverScrollEnabled);
 			}
 			set {
 				if (id_setPullToRefreshOverScrollEnabled_Z == IntPtr.Zero)
 					id_setPullToRefreshOverScrollEnabled_Z = JNIEnv.GetMethodID (class_ref, "setPullToRefreshOverScrollEnabled", "(Z)V");
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPullToRefreshOverScrollEnabled_Z, new JValue (value));
+				JNIEnv.CallVoidMethod (Handle, id_setPullToRefreshOverScrollEnabled_Z, new JValue (value));
 			}
 		}
 
@@ -416,12 +416,12 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			get {
 				if (id_isRefreshing == IntPtr.Zero)
 					id_isRefreshing = JNIEnv.GetMethodID (class_ref, "isRefreshing", "()Z");
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isRefreshing);
+				return JNIEnv.CallBooleanMethod (Handle, id_isRefreshing);
 			}
 			set {
 				if (id_setRefreshing_Z == IntPtr.Zero)
 					id_setRefreshing_Z = JNIEnv.GetMethodID (class_ref, "setRefreshing", "(Z)V");
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRefreshing_Z, new JValue (value));
+				JNIEnv.CallVoidMethod (Handle, id_setRefreshing_Z, new JValue (value));
 			}
 		}
 
@@ -463,12 +463,12 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			get {
 				if (id_isScrollingWhileRefreshingEnabled == IntPtr.Zero)
 					id_isScrollingWhileRefreshingEnabled = JNIEnv.GetMethodID (class_ref, "isScrollingWhileRefreshingEnabled", "()Z");
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isScrollingWhileRefreshingEnabled);
+				return JNIEnv.CallBooleanMethod (Handle, id_isScrollingWhileRefreshingEnabled);
 			}
 			set {
 				if (id_setScrollingWhileRefreshingEnabled_Z == IntPtr.Zero)
 					id_setScrollingWhileRefreshingEnabled_Z = JNIEnv.GetMethodID (class_ref, "setScrollingWhileRefreshingEnabled", "(Z)V");
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setScrollingWhileRefreshingEnabled_Z, new JValue (value));
+				JNIEnv.CallVoidMethod (Handle, id_setScrollingWhileRefreshingEnabled_Z, new JValue (value));
 			}
 		}
 
@@ -510,12 +510,12 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			get {
 				if (id_getShowViewWhileRefreshing == IntPtr.Zero)
 					id_getShowViewWhileRefreshing = JNIEnv.GetMethodID (class_ref, "getShowViewWhileRefreshing", "()Z");
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_getShowViewWhileRefreshing);
+				return JNIEnv.CallBooleanMethod (Handle, id_getShowViewWhileRefreshing);
 			}
 			set {
 				if (id_setShowViewWhileRefreshing_Z == IntPtr.Zero)
 					id_setShowViewWhileRefreshing_Z = JNIEnv.GetMethodID (class_ref, "setShowViewWhileRefreshing", "(Z)V");
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setShowViewWhileRefreshing_Z, new JValue (value));
+				JNIEnv.CallVoidMethod (Handle, id_setShowViewWhileRefreshing_Z, new JValue (value));
 			}
 		}
 
@@ -569,7 +569,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 		{
 			if (id_demo == IntPtr.Zero)
 				id_demo = JNIEnv.GetMethodID (class_ref, "demo", "()Z");
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_demo);
+			return JNIEnv.CallBooleanMethod (Handle, id_demo);
 		}
 
 		static Delegate cb_getLoadingLayoutProxy_ZZ;
@@ -599,7 +599,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 		{
 			if (id_getLoadingLayoutProxy_ZZ == IntPtr.Zero)
 				id_getLoadingLayoutProxy_ZZ = JNIEnv.GetMethodID (class_ref, "getLoadingLayoutProxy", "(ZZ)Lcom/dranerel/pulltorefresh/library/ILoadingLayout;");
-			return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.ILoadingLayout> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLoadingLayoutProxy_ZZ, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.ILoadingLayout> (JNIEnv.CallObjectMethod (Handle, id_getLoadingLayoutProxy_ZZ, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_onRefreshComplete;
@@ -625,7 +625,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 				id_onRefreshComplete = JNIEnv.GetMethodID (class_ref, "onRefreshComplete", "()V");
 			// This forwards straight to Java with no arguments. Any state change comes from the
 			// Java implementation, not from this wrapper.
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onRefreshComplete);
+			JNIEnv.CallVoidMethod (Handle, id_onRefreshComplete);
 		}
 
 		static Delegate cb_setOnPullEventListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnPullEventListener_;
@@ -654,7 +654,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 				id_setOnPullEventListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnPullEventListener_ = JNIEnv.GetMethodID (class_ref, "setOnPullEventListener", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$OnPullEventListener;)V");
 			// The listener's Java handle is what is passed, so the argument must be a Java-backed
 			// object for the Java side to receive it.
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setOnPullEventListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnPullEventListener_, new JValue (p0));
+			JNIEnv.CallVoidMethod (Handle, id_setOnPullEventListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnPullEventListener_, new JValue (p0));
 		}
 
 		static Delegate cb_setOnRefreshListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnRefreshListener2_;
@@ -686,7 +686,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 		{
 			if (id_setOnRefreshListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnRefreshListener2_ == IntPtr.Zero)
 				id_setOnRefreshListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnRefreshListener2_ = JNIEnv.GetMethodID (class_ref, "setOnRefreshListener", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$OnRefreshListener2;)V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setOnRefreshListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnRefreshListener2_, new JValue (p0));
+			JNIEnv.CallVoidMethod (Handle, id_setOnRefreshListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnRefreshListener2_, new JValue (p0));
 		}
 
 		static Delegate cb_setOnRefreshListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnRefreshListener_;
@@ -716,7 +716,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 		{
 			if (id_setOnRefreshListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnRefreshListener_ == IntPtr.Zero)
 				id_setOnRefreshListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnRefreshListener_ = JNIEnv.GetMethodID (class_ref, "setOnRefreshListener", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$OnRefreshListener;)V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setOnRefreshListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnRefreshListener_, new JValue (p0));
+			JNIEnv.CallVoidMethod (Handle, id_setOnRefreshListener_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_OnRefreshListener_, new JValue (p0));
 		}
 
 		static Delegate cb_setRefreshing;
@@ -744,7 +744,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 		{
 			if (id_setRefreshing == IntPtr.Zero)
 				id_setRefreshing = JNIEnv.GetMethodID (class_ref, "setRefreshing", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRefreshing);
+			JNIEnv.CallVoidMethod (Handle, id_setRefreshing);
 		}
 
 		static Delegate cb_setScrollAnimationInterpolator_Landroid_view_animation_Interpolator_;
@@ -773,7 +773,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 				id_setScrollAnimationInterpolator_Landroid_view_animation_Interpolator_ = JNIEnv.GetMethodID (class_ref, "setScrollAnimationInterpolator", "(Landroid/view/animation/Interpolator;)V");
 			// The interpolator is passed by its Java handle in a JValue, matching the single
 			// reference parameter in the "(Landroid/view/animation/Interpolator;)V" signature.
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setScrollAnimationInterpolator_Landroid_view_animation_Interpolator_, new JValue (p0));
+			JNIEnv.CallVoidMethod (Handle, id_setScrollAnimationInterpolator_Landroid_view_animation_Interpolator_, new JValue (p0));
 		}
 
 		static Delegate cb_stopRefreshing;
@@ -801,7 +801,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 		{
 			if (id_stopRefreshing == IntPtr.Zero)
 				id_stopRefreshing = JNIEnv.GetMethodID (class_ref, "stopRefreshing", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_stopRefreshing);
+			JNIEnv.CallVoidMethod (Handle, id_stopRefreshing);
 		}
 
 	}

@@ -678,9 +678,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			get {
 				if (id_isReadyForPullEnd == IntPtr.Zero)
 					id_isReadyForPullEnd = JNIEnv.GetMethodID (class_ref, "isReadyForPullEnd", "()Z");
-				// The cast fixes Handle to the Java.Lang.Object member, so no other member named
-				// Handle on this type can be chosen.
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isReadyForPullEnd);
+				return JNIEnv.CallBooleanMethod (Handle, id_isReadyForPullEnd);
 			}
 		}
 
@@ -693,7 +691,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			get {
 				if (id_isReadyForPullStart == IntPtr.Zero)
 					id_isReadyForPullStart = JNIEnv.GetMethodID (class_ref, "isReadyForPullStart", "()Z");
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isReadyForPullStart);
+				return JNIEnv.CallBooleanMethod (Handle, id_isReadyForPullStart);
 			}
 		}
 
@@ -705,7 +703,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 				if (id_getPullToRefreshScrollDirection == IntPtr.Zero)
 					id_getPullToRefreshScrollDirection = JNIEnv.GetMethodID (class_ref, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;");
 				// A zero handle from Java comes back as null.
-				return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.Orientation> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getPullToRefreshScrollDirection), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.Orientation> (JNIEnv.CallObjectMethod (Handle, id_getPullToRefreshScrollDirection), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -717,7 +715,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 				id_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "createRefreshableView", "(Landroid/content/Context;Landroid/util/AttributeSet;)Landroid/view/View;");
 			// The Java method returns a View, but the wrapper is typed as Java.Lang.Object, so
 			// callers cast it before using it as a view.
-			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 

@@ -23,14 +23,14 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 		{
 			// A handle already exists when the instance was created from the Java side and is
 			// being wrapped, so no second Java object may be built.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// A managed subclass needs its own Java callable wrapper class, so creation goes
 			// through GetType() instead of the cached constructor of this class.
-			if (((global::System.Object) this).GetType () != typeof (PullToRefreshHorizontalScrollView)) {
+			if (GetType () != typeof (PullToRefreshHorizontalScrollView)) {
 				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;Ljava/lang/Class;)V", new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Landroid/content/Context;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;Ljava/lang/Class;)V", new JValue (p0), new JValue (p1), new JValue (p2));
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;Ljava/lang/Class;)V", new JValue (p0), new JValue (p1), new JValue (p2));
 				return;
 			}
 			// The constructor method ID is looked up once and cached in a static field; a zero
@@ -41,7 +41,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			// constructor; the handle must be set between them so callbacks during construction
 			// find this wrapper.
 			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_Ljava_lang_Class_, new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_Ljava_lang_Class_, new JValue (p0), new JValue (p1), new JValue (p2));
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_Ljava_lang_Class_, new JValue (p0), new JValue (p1), new JValue (p2));
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_;
@@ -51,18 +51,18 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 		{
 			// Same creation rule as the three-argument constructor: reuse an existing handle,
 			// build via the subclass type, otherwise use the cached method ID.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
-			if (((global::System.Object) this).GetType () != typeof (PullToRefreshHorizontalScrollView)) {
+			if (GetType () != typeof (PullToRefreshHorizontalScrollView)) {
 				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)V", new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Landroid/content/Context;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)V", new JValue (p0), new JValue (p1));
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)V", new JValue (p0), new JValue (p1));
 				return;
 			}
 			if (id_ctor_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ == IntPtr.Zero)
 				id_ctor_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)V");
 			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1));
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1));
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
@@ -72,18 +72,18 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 		{
 			// Constructor used when the view is inflated from layout; the attribute set is passed
 			// through unchanged.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
-			if (((global::System.Object) this).GetType () != typeof (PullToRefreshHorizontalScrollView)) {
+			if (GetType () != typeof (PullToRefreshHorizontalScrollView)) {
 				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (p0), new JValue (p1));
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (p0), new JValue (p1));
 				return;
 			}
 			if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
 				id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
 			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (p0), new JValue (p1));
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (p0), new JValue (p1));
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
@@ -92,18 +92,18 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Same creation rule as the other constructors, with only a context argument.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
-			if (((global::System.Object) this).GetType () != typeof (PullToRefreshHorizontalScrollView)) {
+			if (GetType () != typeof (PullToRefreshHorizontalScrollView)) {
 				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Landroid/content/Context;)V", new JValue (p0));
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (p0));
 				return;
 			}
 			if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
 				id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
 			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (p0));
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (p0));
 		}
 
 		internal static IntPtr class_ref {
@@ -158,10 +158,10 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 				// only when this object is exactly this managed type; otherwise the nonvirtual
 				// call reaches the Java implementation of this class and avoids recursing back
 				// into the managed override.
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_isReadyForPullEnd);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_isReadyForPullEnd);
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isReadyForPullEnd", "()Z"));
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isReadyForPullEnd", "()Z"));
 			}
 		}
 
@@ -190,10 +190,10 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 				// Same dispatch rule as the end check: virtual only for the exact managed type,
 				// nonvirtual for managed subclasses so their override can call the base without
 				// looping.
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_isReadyForPullStart);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_isReadyForPullStart);
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isReadyForPullStart", "()Z"));
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isReadyForPullStart", "()Z"));
 			}
 		}
 
@@ -205,10 +205,10 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 					id_getPullToRefreshScrollDirection = JNIEnv.GetMethodID (class_ref, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;");
 				// Same dispatch rule as the pull checks; the returned local reference is owned and
 				// released by the wrapper.
-				if (((object) this).GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.Orientation> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getPullToRefreshScrollDirection), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.Orientation> (JNIEnv.CallObjectMethod (Handle, id_getPullToRefreshScrollDirection), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.Orientation> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.Orientation> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPullToRefreshScrollDirection", "()Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Orientation;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -246,10 +246,10 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			global::Java.Lang.Object __ret;
 			// Virtual dispatch only for the exact type; a managed subclass gets the nonvirtual
 			// call so an override calling the base reaches the Java body instead of itself.
-			if (((object) this).GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+			if (GetType () == ThresholdType)
+				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createRefreshableView", "(Landroid/content/Context;Landroid/util/AttributeSet;)Landroid/widget/HorizontalScrollView;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createRefreshableView", "(Landroid/content/Context;Landroid/util/AttributeSet;)Landroid/widget/HorizontalScrollView;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 		
@@ -272,21 +272,21 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			public unsafe InternalHorizontalScrollViewSDK9 (global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshHorizontalScrollView __self, global::Android.Content.Context p1, global::Android.Util.IAttributeSet p2)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
-				if (((global::System.Object) this).GetType () != typeof (InternalHorizontalScrollViewSDK9)) {
+				if (GetType () != typeof (InternalHorizontalScrollViewSDK9)) {
 					// For a managed subclass the JNI signature is built from the declaring type's
 					// JNI name, because the enclosing instance type comes first in an inner class
 					// constructor.
-					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (__self), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (__self), new JValue (p1), new JValue (p2));
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (__self), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (__self), new JValue (p1), new JValue (p2));
 					return;
 				}
 				if (id_ctor_Lcom_dranerel_pulltorefresh_library_PullToRefreshHorizontalScrollView_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
 					id_ctor_Lcom_dranerel_pulltorefresh_library_PullToRefreshHorizontalScrollView_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshHorizontalScrollView;Landroid/content/Context;Landroid/util/AttributeSet;)V");
 				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_dranerel_pulltorefresh_library_PullToRefreshHorizontalScrollView_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (__self), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Lcom_dranerel_pulltorefresh_library_PullToRefreshHorizontalScrollView_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (__self), new JValue (p1), new JValue (p2));
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_dranerel_pulltorefresh_library_PullToRefreshHorizontalScrollView_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (__self), new JValue (p1), new JValue (p2));
 			}
 
 			internal static new IntPtr class_ref {
