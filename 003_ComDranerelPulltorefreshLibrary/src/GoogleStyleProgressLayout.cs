@@ -81,8 +81,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 				id_createDefaultLayoutParams_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "createDefaultLayoutParams", "(Landroid/content/Context;)Landroid/widget/FrameLayout$LayoutParams;");
 			// TransferLocalRef lets the returned wrapper own the local reference that Java hands
 			// back.
-			global::Android.Widget.FrameLayout.LayoutParams __ret = global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout.LayoutParams> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createDefaultLayoutParams_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout.LayoutParams> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createDefaultLayoutParams_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_createLayoutParams;

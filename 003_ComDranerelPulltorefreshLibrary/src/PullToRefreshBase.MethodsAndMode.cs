@@ -392,8 +392,7 @@ namespace Com.Dranerel.Pulltorefresh.Library
 					id_showFooterLoadingLayout = JNIEnv.GetMethodID (class_ref, "showFooterLoadingLayout", "()Z");
 				// The result comes from the Java enum's own logic for the current constant. The
 				// wrapper adds nothing to it.
-				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_showFooterLoadingLayout);
-				return __ret;
+				return JNIEnv.CallBooleanMethod (Handle, id_showFooterLoadingLayout);
 			}
 			
 			static IntPtr id_showGoogleStyle;
@@ -402,8 +401,7 @@ namespace Com.Dranerel.Pulltorefresh.Library
 			{
 				if (id_showGoogleStyle == IntPtr.Zero)
 					id_showGoogleStyle = JNIEnv.GetMethodID (class_ref, "showGoogleStyle", "()Z");
-				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_showGoogleStyle);
-				return __ret;
+				return JNIEnv.CallBooleanMethod (Handle, id_showGoogleStyle);
 			}
 			
 			static IntPtr id_showHeaderLoadingLayout;
@@ -412,8 +410,7 @@ namespace Com.Dranerel.Pulltorefresh.Library
 			{
 				if (id_showHeaderLoadingLayout == IntPtr.Zero)
 					id_showHeaderLoadingLayout = JNIEnv.GetMethodID (class_ref, "showHeaderLoadingLayout", "()Z");
-				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_showHeaderLoadingLayout);
-				return __ret;
+				return JNIEnv.CallBooleanMethod (Handle, id_showHeaderLoadingLayout);
 			}
 			
 			static IntPtr id_valueOf_Ljava_lang_String_;
@@ -438,13 +435,11 @@ namespace Com.Dranerel.Pulltorefresh.Library
 			{
 				if (id_values == IntPtr.Zero)
 					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;");
-				Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.PullToRefreshMode[] __ret;
 				// Java returns a fresh array each call. GetArray takes the local reference and
 				// copies the elements into a managed array, so changing the result does not affect
 				// Java.
 				IntPtr array = JNIEnv.CallStaticObjectMethod  (class_ref, id_values);
-				__ret = (Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.PullToRefreshMode[]) JNIEnv.GetArray (array, JniHandleOwnership.TransferLocalRef, typeof (Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.PullToRefreshMode));
-				return __ret;
+				return (Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.PullToRefreshMode[]) JNIEnv.GetArray (array, JniHandleOwnership.TransferLocalRef, typeof (Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.PullToRefreshMode));
 			}
 		
 		}

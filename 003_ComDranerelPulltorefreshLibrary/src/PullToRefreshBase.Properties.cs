@@ -403,8 +403,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
             global::Android.Content.Res.TypedArray p2 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p2, JniHandleOwnership.DoNotTransfer);
             // The LoadingLayout built by the managed override goes back to Java as a fresh local
             // reference.
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CreateLoadingLayout (p0, p1, p2));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.CreateLoadingLayout (p0, p1, p2));
         }
 #pragma warning restore 0169
 

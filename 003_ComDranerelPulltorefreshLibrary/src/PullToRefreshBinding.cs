@@ -286,8 +286,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 				id_createIndicatorLayout_Ljava_lang_Class_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ = JNIEnv.GetStaticMethodID (class_ref, "createIndicatorLayout", "(Ljava/lang/Class;Landroid/content/Context;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)Lcom/dranerel/pulltorefresh/library/internal/IndicatorLayout;");
 			// The returned local reference is handed to the managed wrapper through
 			// TransferLocalRef, so it is not deleted separately here.
-			global::Com.Dranerel.Pulltorefresh.Library.Internal.IndicatorLayout __ret = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.Internal.IndicatorLayout> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createIndicatorLayout_Ljava_lang_Class_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.Internal.IndicatorLayout> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createIndicatorLayout_Ljava_lang_Class_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_createIndicatorLayout_Ljava_lang_String_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_;
@@ -377,8 +376,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 				if (id_createIndicatorLayout_Ljava_lang_Class_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ == IntPtr.Zero)
 					id_createIndicatorLayout_Ljava_lang_Class_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ = JNIEnv.GetStaticMethodID (class_ref, "createIndicatorLayout", "(Ljava/lang/Class;Landroid/content/Context;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)Lcom/dranerel/pulltorefresh/library/internal/IndicatorLayout;");
 				// As in the outer factory, the returned local ref is owned by the created wrapper.
-				global::Com.Dranerel.Pulltorefresh.Library.Internal.IndicatorLayout __ret = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.Internal.IndicatorLayout> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createIndicatorLayout_Ljava_lang_Class_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.Internal.IndicatorLayout> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createIndicatorLayout_Ljava_lang_Class_Landroid_content_Context_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_createIndicatorLayoutClazz_Ljava_lang_String_;

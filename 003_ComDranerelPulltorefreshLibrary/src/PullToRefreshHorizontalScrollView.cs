@@ -228,8 +228,7 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 			var p1 = global::Java.Lang.Object.GetObject<global::Android.Util.IAttributeSet> (native_p1, JniHandleOwnership.DoNotTransfer);
 			// The returned object is handed to Java as a new local reference, since the managed
 			// wrapper keeps its own reference and Java frees the local one after the call.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CreateRefreshableView (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.CreateRefreshableView (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -243,14 +242,12 @@ namespace Com.Dranerel.Pulltorefresh.Library {
 		{
 			if (id_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
 				id_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "createRefreshableView", "(Landroid/content/Context;Landroid/util/AttributeSet;)Landroid/widget/HorizontalScrollView;");
-			global::Java.Lang.Object __ret;
 			// Virtual dispatch only for the exact type; a managed subclass gets the nonvirtual
 			// call so an override calling the base reaches the Java body instead of itself.
 			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createRefreshableView", "(Landroid/content/Context;Landroid/util/AttributeSet;)Landroid/widget/HorizontalScrollView;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createRefreshableView", "(Landroid/content/Context;Landroid/util/AttributeSet;)Landroid/widget/HorizontalScrollView;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 		
 		/// <summary>

@@ -311,8 +311,7 @@ namespace Com.Dranerel.Pulltorefresh.Library
 			Com.Dranerel.Pulltorefresh.Library.PullToRefreshWebView __this = global::Java.Lang.Object.GetObject<Com.Dranerel.Pulltorefresh.Library.PullToRefreshWebView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Android.Content.Context p0 = global::Java.Lang.Object.GetObject<Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			Android.Util.IAttributeSet p1 = global::Java.Lang.Object.GetObject<Android.Util.IAttributeSet> (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CreateRefreshableView (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.CreateRefreshableView (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -326,14 +325,12 @@ namespace Com.Dranerel.Pulltorefresh.Library
 		{
 			if (id_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
 				id_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "createRefreshableView", "(Landroid/content/Context;Landroid/util/AttributeSet;)Landroid/webkit/WebView;");
-			global::Java.Lang.Object __ret;
 			// Same threshold dispatch as the pull checks. The wrapper takes over the local ref
 			// returned by the call.
 			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<Java.Lang.Object>(JNIEnv.CallObjectMethod  (Handle, id_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Java.Lang.Object>(JNIEnv.CallObjectMethod  (Handle, id_createRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createRefreshableView", "(Landroid/content/Context;Landroid/util/AttributeSet;)Landroid/webkit/WebView;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+				return global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createRefreshableView", "(Landroid/content/Context;Landroid/util/AttributeSet;)Landroid/webkit/WebView;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

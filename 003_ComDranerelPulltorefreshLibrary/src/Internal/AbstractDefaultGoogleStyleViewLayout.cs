@@ -147,10 +147,9 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
 			// Dispatches to the subclass's override. This method is abstract, so a managed
 			// subclass must provide it.
-			global::Android.Widget.TextView __ret = __this.GeSubHeaderTextLayout (p0, p1);
 			// Java expects a reference it owns, so a new local reference is returned. A null
 			// TextView becomes a null reference.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.GeSubHeaderTextLayout (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -191,8 +190,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
 			// Calls the virtual method, so an override runs. If no override exists, the base
 			// wrapper calls the Java implementation non-virtually, which avoids looping back here.
-			int __ret = __this.GetDefaultBackgroundColor (p0, p1);
-			return __ret;
+			return __this.GetDefaultBackgroundColor (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -221,8 +219,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			AbstractDefaultGoogleStyleViewLayout __this = global::Java.Lang.Object.GetObject<AbstractDefaultGoogleStyleViewLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.GetDefaultSubTextColor (p0, p1);
-			return __ret;
+			return __this.GetDefaultSubTextColor (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -250,8 +247,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			AbstractDefaultGoogleStyleViewLayout __this = global::Java.Lang.Object.GetObject<AbstractDefaultGoogleStyleViewLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.GetDefaultTextColor (p0, p1);
-			return __ret;
+			return __this.GetDefaultTextColor (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -263,17 +259,15 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			// it still reaches any Java override.
 			if (id_getDefaultBackgroundColor_Landroid_content_Context_Landroid_content_res_TypedArray_ == IntPtr.Zero)
 				id_getDefaultBackgroundColor_Landroid_content_Context_Landroid_content_res_TypedArray_ = JNIEnv.GetMethodID (class_ref, "getDefaultBackgroundColor", "(Landroid/content/Context;Landroid/content/res/TypedArray;)I");
-			int __ret;
 			// The exact type has no managed override to protect, so a normal virtual call is used.
 			// For a subclass, a virtual call would reach the subclass's Java stub, which calls
 			// back into the managed override. If that override called base, this would recurse
-			// without end, so the non-virtual call to ThresholdClass is used instead.
+			// without end, so the non-virtual call to ThresholdClass is used instead. Either way the
+			// colour int is returned as Java produced it; nothing is checked or clamped here.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallIntMethod  (Handle, id_getDefaultBackgroundColor_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1));
+				return JNIEnv.CallIntMethod  (Handle, id_getDefaultBackgroundColor_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1));
 			else
-				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDefaultBackgroundColor", "(Landroid/content/Context;Landroid/content/res/TypedArray;)I"), new JValue (p0), new JValue (p1));
-			// Returns the colour int as Java produced it. Nothing is checked or clamped here.
-			return __ret;
+				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDefaultBackgroundColor", "(Landroid/content/Context;Landroid/content/res/TypedArray;)I"), new JValue (p0), new JValue (p1));
 		}
 
 		// Metadata.xml XPath method reference: path="package[@name='com.dranerel.pulltorefresh.library.internal']/class[@name='AbstractDefaultGoogleStyleViewLayout']/method[@name='getDefaultSubTextColor' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.content.res.TypedArray']]"
@@ -283,14 +277,12 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			// Same lazy ID pattern as GetDefaultBackgroundColor.
 			if (id_getDefaultSubTextColor_Landroid_content_Context_Landroid_content_res_TypedArray_ == IntPtr.Zero)
 				id_getDefaultSubTextColor_Landroid_content_Context_Landroid_content_res_TypedArray_ = JNIEnv.GetMethodID (class_ref, "getDefaultSubTextColor", "(Landroid/content/Context;Landroid/content/res/TypedArray;)I");
-			int __ret;
 			// Same threshold rule: virtual for the exact type, non-virtual for managed subclasses
 			// so a base call does not recurse.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallIntMethod  (Handle, id_getDefaultSubTextColor_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1));
+				return JNIEnv.CallIntMethod  (Handle, id_getDefaultSubTextColor_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1));
 			else
-				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDefaultSubTextColor", "(Landroid/content/Context;Landroid/content/res/TypedArray;)I"), new JValue (p0), new JValue (p1));
-			return __ret;
+				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDefaultSubTextColor", "(Landroid/content/Context;Landroid/content/res/TypedArray;)I"), new JValue (p0), new JValue (p1));
 		}
 
 		// Metadata.xml XPath method reference: path="package[@name='com.dranerel.pulltorefresh.library.internal']/class[@name='AbstractDefaultGoogleStyleViewLayout']/method[@name='getDefaultTextColor' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.content.res.TypedArray']]"
@@ -300,13 +292,11 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			// Same lazy ID pattern as the other colour getters.
 			if (id_getDefaultTextColor_Landroid_content_Context_Landroid_content_res_TypedArray_ == IntPtr.Zero)
 				id_getDefaultTextColor_Landroid_content_Context_Landroid_content_res_TypedArray_ = JNIEnv.GetMethodID (class_ref, "getDefaultTextColor", "(Landroid/content/Context;Landroid/content/res/TypedArray;)I");
-			int __ret;
 			// Same threshold rule as the other colour getters.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallIntMethod  (Handle, id_getDefaultTextColor_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1));
+				return JNIEnv.CallIntMethod  (Handle, id_getDefaultTextColor_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1));
 			else
-				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDefaultTextColor", "(Landroid/content/Context;Landroid/content/res/TypedArray;)I"), new JValue (p0), new JValue (p1));
-			return __ret;
+				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDefaultTextColor", "(Landroid/content/Context;Landroid/content/res/TypedArray;)I"), new JValue (p0), new JValue (p1));
 		}
 
 		/// <summary>
@@ -333,10 +323,9 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			AbstractDefaultGoogleStyleViewLayout __this = global::Java.Lang.Object.GetObject<AbstractDefaultGoogleStyleViewLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Android.Widget.TextView __ret = __this.GetHeaderText (p0, p1);
 			// A null result maps to a null Java reference. Whatever Java does with a null header
 			// is outside this wrapper.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.GetHeaderText (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -364,8 +353,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			AbstractDefaultGoogleStyleViewLayout __this = global::Java.Lang.Object.GetObject<AbstractDefaultGoogleStyleViewLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Android.Widget.FrameLayout __ret = __this.GetInnerLayout (p0, p1);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.GetInnerLayout (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -523,10 +511,9 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			AbstractDefaultGoogleStyleViewLayout __this = global::Java.Lang.Object.GetObject<AbstractDefaultGoogleStyleViewLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
-			string __ret = __this.LoadPullLabel (p0, p1);
 			// The managed string is copied into a new Java string and returned as a local
 			// reference. A null string gives a null reference.
-			return JNIEnv.NewString (__ret);
+			return JNIEnv.NewString (__this.LoadPullLabel (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -537,14 +524,12 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			// Lazy ID lookup for loadPullLabel.
 			if (id_loadPullLabel_Landroid_content_Context_Landroid_content_res_TypedArray_ == IntPtr.Zero)
 				id_loadPullLabel_Landroid_content_Context_Landroid_content_res_TypedArray_ = JNIEnv.GetMethodID (class_ref, "loadPullLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Ljava/lang/String;");
-			string __ret;
 			// GetString copies the Java string. TransferLocalRef then frees the local reference
 			// returned by the call, so none is left behind.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_loadPullLabel_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_loadPullLabel_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadPullLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Ljava/lang/String;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadPullLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Ljava/lang/String;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -572,8 +557,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			AbstractDefaultGoogleStyleViewLayout __this = global::Java.Lang.Object.GetObject<AbstractDefaultGoogleStyleViewLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
-			string __ret = __this.LoadRefreshingLabel (p0, p1);
-			return JNIEnv.NewString (__ret);
+			return JNIEnv.NewString (__this.LoadRefreshingLabel (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -584,14 +568,12 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			// Lazy ID lookup for loadRefreshingLabel.
 			if (id_loadRefreshingLabel_Landroid_content_Context_Landroid_content_res_TypedArray_ == IntPtr.Zero)
 				id_loadRefreshingLabel_Landroid_content_Context_Landroid_content_res_TypedArray_ = JNIEnv.GetMethodID (class_ref, "loadRefreshingLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Ljava/lang/String;");
-			string __ret;
 			// Same threshold rule. The returned local reference is freed once it has been
 			// converted to a managed string.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_loadRefreshingLabel_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_loadRefreshingLabel_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadRefreshingLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Ljava/lang/String;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadRefreshingLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Ljava/lang/String;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -618,8 +600,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			AbstractDefaultGoogleStyleViewLayout __this = global::Java.Lang.Object.GetObject<AbstractDefaultGoogleStyleViewLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
-			string __ret = __this.LoadReleaseLabel (p0, p1);
-			return JNIEnv.NewString (__ret);
+			return JNIEnv.NewString (__this.LoadReleaseLabel (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -630,14 +611,12 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			// Lazy ID lookup for loadReleaseLabel.
 			if (id_loadReleaseLabel_Landroid_content_Context_Landroid_content_res_TypedArray_ == IntPtr.Zero)
 				id_loadReleaseLabel_Landroid_content_Context_Landroid_content_res_TypedArray_ = JNIEnv.GetMethodID (class_ref, "loadReleaseLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Ljava/lang/String;");
-			string __ret;
 			// Same threshold rule and the same handling of the local reference as the other label
 			// loaders.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_loadReleaseLabel_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_loadReleaseLabel_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadReleaseLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Ljava/lang/String;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadReleaseLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Ljava/lang/String;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>

@@ -46,8 +46,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal
 			// CallObjectMethod dispatches virtually, so the concrete Java subclass's
 			// implementation runs. TransferLocalRef hands the returned local reference to the
 			// wrapper, which releases it. A null result yields a null TextView.
-			global::Android.Widget.TextView __ret = global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_geSubHeaderTextLayout_Landroid_content_Context_Landroid_content_res_TypedArray_, new global::Android.Runtime.JValue [] { new global::Android.Runtime.JValue (p0), new global::Android.Runtime.JValue (p1) }), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_geSubHeaderTextLayout_Landroid_content_Context_Landroid_content_res_TypedArray_, new global::Android.Runtime.JValue [] { new global::Android.Runtime.JValue (p0), new global::Android.Runtime.JValue (p1) }), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 
 		[global::Android.Runtime.Register ("getHeaderText", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Landroid/widget/TextView;", "GetGetHeaderText_Landroid_content_Context_Landroid_content_res_TypedArray_Handler")]
@@ -57,8 +56,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal
 				id_getHeaderText_Landroid_content_Context_Landroid_content_res_TypedArray_ = global::Android.Runtime.JNIEnv.GetMethodID (global::Com.Dranerel.Pulltorefresh.Library.Internal.AbstractDefaultGoogleStyleViewLayout.class_ref, "getHeaderText", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Landroid/widget/TextView;");
 			// Same pattern as above: the call is virtual, and the wrapper takes ownership of the
 			// returned local reference.
-			global::Android.Widget.TextView __ret = global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getHeaderText_Landroid_content_Context_Landroid_content_res_TypedArray_, new global::Android.Runtime.JValue [] { new global::Android.Runtime.JValue (p0), new global::Android.Runtime.JValue (p1) }), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getHeaderText_Landroid_content_Context_Landroid_content_res_TypedArray_, new global::Android.Runtime.JValue [] { new global::Android.Runtime.JValue (p0), new global::Android.Runtime.JValue (p1) }), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 
 		[global::Android.Runtime.Register ("getInnerLayout", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Landroid/widget/FrameLayout;", "GetGetInnerLayout_Landroid_content_Context_Landroid_content_res_TypedArray_Handler")]
@@ -67,8 +65,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal
 			if (id_getInnerLayout_Landroid_content_Context_Landroid_content_res_TypedArray_ == global::System.IntPtr.Zero)
 				id_getInnerLayout_Landroid_content_Context_Landroid_content_res_TypedArray_ = global::Android.Runtime.JNIEnv.GetMethodID (global::Com.Dranerel.Pulltorefresh.Library.Internal.AbstractDefaultGoogleStyleViewLayout.class_ref, "getInnerLayout", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Landroid/widget/FrameLayout;");
 			// The FrameLayout wrapper takes ownership of the local reference returned by Java.
-			global::Android.Widget.FrameLayout __ret = global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getInnerLayout_Landroid_content_Context_Landroid_content_res_TypedArray_, new global::Android.Runtime.JValue [] { new global::Android.Runtime.JValue (p0), new global::Android.Runtime.JValue (p1) }), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getInnerLayout_Landroid_content_Context_Landroid_content_res_TypedArray_, new global::Android.Runtime.JValue [] { new global::Android.Runtime.JValue (p0), new global::Android.Runtime.JValue (p1) }), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 
 		[global::Android.Runtime.Register ("initImpl", "(Landroid/content/Context;Landroid/content/res/TypedArray;)V", "GetInitImpl_Landroid_content_Context_Landroid_content_res_TypedArray_Handler")]

@@ -146,10 +146,9 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			global::Com.Dranerel.Pulltorefresh.Library.Internal.DefaultGoogleStyleViewLayout __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.Internal.DefaultGoogleStyleViewLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Android.Widget.TextView __ret = __this.GeSubHeaderTextLayout (p0, p1);
 			// ToLocalJniHandle makes a new local reference so Java receives a handle that stays
 			// valid after this method returns.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.GeSubHeaderTextLayout (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -158,14 +157,12 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 		{
 			if (id_geSubHeaderTextLayout_Landroid_content_Context_Landroid_content_res_TypedArray_ == IntPtr.Zero)
 				id_geSubHeaderTextLayout_Landroid_content_Context_Landroid_content_res_TypedArray_ = JNIEnv.GetMethodID (class_ref, "geSubHeaderTextLayout", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Landroid/widget/TextView;");
-			global::Android.Widget.TextView __ret;
 			// Same dispatch rule as LayoutInflateId: non-virtual for subclasses so a base call
 			// from an override does not loop back into it.
 			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallObjectMethod (Handle, id_geSubHeaderTextLayout_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallObjectMethod (Handle, id_geSubHeaderTextLayout_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "geSubHeaderTextLayout", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Landroid/widget/TextView;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+				return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "geSubHeaderTextLayout", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Landroid/widget/TextView;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_getHeaderText_Landroid_content_Context_Landroid_content_res_TypedArray_;
@@ -187,8 +184,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			global::Com.Dranerel.Pulltorefresh.Library.Internal.DefaultGoogleStyleViewLayout __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.Internal.DefaultGoogleStyleViewLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Android.Widget.TextView __ret = __this.GetHeaderText (p0, p1);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.GetHeaderText (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -197,12 +193,10 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 		{
 			if (id_getHeaderText_Landroid_content_Context_Landroid_content_res_TypedArray_ == IntPtr.Zero)
 				id_getHeaderText_Landroid_content_Context_Landroid_content_res_TypedArray_ = JNIEnv.GetMethodID (class_ref, "getHeaderText", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Landroid/widget/TextView;");
-			global::Android.Widget.TextView __ret;
 			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallObjectMethod (Handle, id_getHeaderText_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallObjectMethod (Handle, id_getHeaderText_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHeaderText", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Landroid/widget/TextView;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+				return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHeaderText", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Landroid/widget/TextView;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_getInnerLayout_Landroid_content_Context_Landroid_content_res_TypedArray_;
@@ -223,8 +217,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 			global::Com.Dranerel.Pulltorefresh.Library.Internal.DefaultGoogleStyleViewLayout __this = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.Internal.DefaultGoogleStyleViewLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Android.Widget.FrameLayout __ret = __this.GetInnerLayout (p0, p1);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.GetInnerLayout (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -233,12 +226,10 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 		{
 			if (id_getInnerLayout_Landroid_content_Context_Landroid_content_res_TypedArray_ == IntPtr.Zero)
 				id_getInnerLayout_Landroid_content_Context_Landroid_content_res_TypedArray_ = JNIEnv.GetMethodID (class_ref, "getInnerLayout", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Landroid/widget/FrameLayout;");
-			global::Android.Widget.FrameLayout __ret;
 			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (JNIEnv.CallObjectMethod (Handle, id_getInnerLayout_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (JNIEnv.CallObjectMethod (Handle, id_getInnerLayout_Landroid_content_Context_Landroid_content_res_TypedArray_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInnerLayout", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Landroid/widget/FrameLayout;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+				return global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInnerLayout", "(Landroid/content/Context;Landroid/content/res/TypedArray;)Landroid/widget/FrameLayout;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_initImpl_Landroid_content_Context_Landroid_content_res_TypedArray_;

@@ -435,8 +435,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 		global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.PullToRefreshMode p2 = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.PullToRefreshMode> (native_p2, JniHandleOwnership.DoNotTransfer);
 		// NewString creates a local reference that becomes the method's return value. The Java
 		// caller's frame owns it from here, so it is not deleted on this side.
-		IntPtr __ret = JNIEnv.NewString (__this.LoadPullLabel (p0, p1, p2));
-		return __ret;
+		return JNIEnv.NewString (__this.LoadPullLabel (p0, p1, p2));
 	}
 #pragma warning restore 0169
 
@@ -447,14 +446,12 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 	{
 		if (id_loadPullLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ == IntPtr.Zero)
 			id_loadPullLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ = JNIEnv.GetMethodID (class_ref, "loadPullLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)Ljava/lang/String;");
-		string __ret;
 		// GetString copies the Java string into a managed string, and TransferLocalRef deletes the
 		// returned local reference. A Java null becomes a managed null.
 		if (GetType () == ThresholdType)
-			__ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_loadPullLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_loadPullLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
 		else
-			__ret = JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadPullLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)Ljava/lang/String;"), new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
-		return __ret;
+			return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadPullLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)Ljava/lang/String;"), new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate cb_loadRefreshingLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_;
@@ -476,8 +473,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 		global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 		global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
 		global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.PullToRefreshMode p2 = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.PullToRefreshMode> (native_p2, JniHandleOwnership.DoNotTransfer);
-		IntPtr __ret = JNIEnv.NewString (__this.LoadRefreshingLabel (p0, p1, p2));
-		return __ret;
+		return JNIEnv.NewString (__this.LoadRefreshingLabel (p0, p1, p2));
 	}
 #pragma warning restore 0169
 
@@ -488,12 +484,10 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 	{
 		if (id_loadRefreshingLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ == IntPtr.Zero)
 			id_loadRefreshingLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ = JNIEnv.GetMethodID (class_ref, "loadRefreshingLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)Ljava/lang/String;");
-		string __ret;
 		if (GetType () == ThresholdType)
-			__ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_loadRefreshingLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_loadRefreshingLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
 		else
-			__ret = JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadRefreshingLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)Ljava/lang/String;"), new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
-		return __ret;
+			return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadRefreshingLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)Ljava/lang/String;"), new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate cb_loadReleaseLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_;
@@ -514,8 +508,7 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 		global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 		global::Android.Content.Res.TypedArray p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.TypedArray> (native_p1, JniHandleOwnership.DoNotTransfer);
 		global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.PullToRefreshMode p2 = global::Java.Lang.Object.GetObject<global::Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase.PullToRefreshMode> (native_p2, JniHandleOwnership.DoNotTransfer);
-		IntPtr __ret = JNIEnv.NewString (__this.LoadReleaseLabel (p0, p1, p2));
-		return __ret;
+		return JNIEnv.NewString (__this.LoadReleaseLabel (p0, p1, p2));
 	}
 #pragma warning restore 0169
 
@@ -526,12 +519,10 @@ namespace Com.Dranerel.Pulltorefresh.Library.Internal {
 	{
 		if (id_loadReleaseLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ == IntPtr.Zero)
 			id_loadReleaseLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_ = JNIEnv.GetMethodID (class_ref, "loadReleaseLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)Ljava/lang/String;");
-		string __ret;
 		if (GetType () == ThresholdType)
-			__ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_loadReleaseLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_loadReleaseLabel_Landroid_content_Context_Landroid_content_res_TypedArray_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_Mode_, new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
 		else
-			__ret = JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadReleaseLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)Ljava/lang/String;"), new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
-		return __ret;
+			return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadReleaseLabel", "(Landroid/content/Context;Landroid/content/res/TypedArray;Lcom/dranerel/pulltorefresh/library/PullToRefreshBase$Mode;)Ljava/lang/String;"), new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
 	}
 
 	/// <summary>
