@@ -59,16 +59,16 @@ namespace Com.Dranerel.Pulltorefresh.Library
 		}
 
 		[Register ("overScrollBy", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshBase;IIIIZ)V", "")]
-		public static void OverScrollBy(Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase base0, int deltaX, int scrollX, int scrollY, int scrollRangeX, bool isTouchEvent)
+		public static void OverScrollBy(Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase @base, int deltaX, int scrollX, int scrollY, int scrollRangeX, bool isTouchEvent)
 		{
 		    if (id_overScrollBy_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_IIIIZ == IntPtr.Zero)
 		        id_overScrollBy_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_IIIIZ = JNIEnv.GetStaticMethodID (class_ref, "overScrollBy", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshBase;IIIIZ)V");
 		    // The local reference is released in the finally block, so it is freed even when the
 		    // Java call throws.
-		    IntPtr intPtr_base0 = JNIEnv.ToLocalJniHandle (base0);
+		    IntPtr native_base = JNIEnv.ToLocalJniHandle (@base);
 		    try {
 		        JValue[] __args = new JValue [6];
-		        __args [0] = new JValue (intPtr_base0);
+		        __args [0] = new JValue (native_base);
 		        __args [1] = new JValue (deltaX);
 		        __args [2] = new JValue (scrollX);
 		        __args [3] = new JValue (scrollY);
@@ -76,19 +76,19 @@ namespace Com.Dranerel.Pulltorefresh.Library
 		        __args [5] = new JValue (isTouchEvent);
 		        JNIEnv.CallStaticVoidMethod  (OverscrollHelper.class_ref, OverscrollHelper.id_overScrollBy_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_IIIIZ, __args);
 		    } finally {
-		        JNIEnv.DeleteLocalRef (intPtr_base0);
+		        JNIEnv.DeleteLocalRef (native_base);
 		    }
 		}
 
 		[Register ("overScrollBy", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshBase;IIIIIZ)V", "")]
-		public static void OverScrollBy(Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase base0, int deltaX, int scrollX, int scrollY, int scrollRangeX, int scrollRangeY, bool isTouchEvent)
+		public static void OverScrollBy(Com.Dranerel.Pulltorefresh.Library.PullToRefreshBase @base, int deltaX, int scrollX, int scrollY, int scrollRangeX, int scrollRangeY, bool isTouchEvent)
 		{
 		    if (id_overScrollBy_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_IIIIIZ == IntPtr.Zero)
 		        id_overScrollBy_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_IIIIIZ = JNIEnv.GetStaticMethodID (class_ref, "overScrollBy", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshBase;IIIIIZ)V");
-		    IntPtr intPtr_base0 = JNIEnv.ToLocalJniHandle (base0);
+		    IntPtr native_base = JNIEnv.ToLocalJniHandle (@base);
 		    try {
 		        JValue[] __args = new JValue [7];
-		        __args [0] = new JValue (intPtr_base0);
+		        __args [0] = new JValue (native_base);
 		        __args [1] = new JValue (deltaX);
 		        __args [2] = new JValue (scrollX);
 		        __args [3] = new JValue (scrollY);
@@ -97,7 +97,7 @@ namespace Com.Dranerel.Pulltorefresh.Library
 		        __args [6] = new JValue (isTouchEvent);
 		        JNIEnv.CallStaticVoidMethod  (OverscrollHelper.class_ref, OverscrollHelper.id_overScrollBy_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_IIIIIZ, __args);
 		    } finally {
-		        JNIEnv.DeleteLocalRef (intPtr_base0);
+		        JNIEnv.DeleteLocalRef (native_base);
 		    }
 		}
 
@@ -110,12 +110,12 @@ namespace Com.Dranerel.Pulltorefresh.Library
 		{
 		    if (id_overScrollBy_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_IIIIIIFZ == IntPtr.Zero)
 		        id_overScrollBy_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_IIIIIIFZ = JNIEnv.GetStaticMethodID (class_ref, "overScrollBy", "(Lcom/dranerel/pulltorefresh/library/PullToRefreshBase;IIIIIIFZ)V");
-		    IntPtr intPtr_base0 = JNIEnv.ToLocalJniHandle (@base);
+		    IntPtr native_base = JNIEnv.ToLocalJniHandle (@base);
 		    try {
 		        // Slot order must match the JNI descriptor exactly: the object, the ints in order,
 		        // then F for density and Z for the touch flag.
 		        JValue[] __args = new JValue [9];
-		        __args [0] = new JValue (intPtr_base0);
+		        __args [0] = new JValue (native_base);
 		        __args [1] = new JValue (deltaX);
 		        __args [2] = new JValue (scrollX);
 		        __args [3] = new JValue (deltaY);
@@ -126,7 +126,7 @@ namespace Com.Dranerel.Pulltorefresh.Library
 		        __args [8] = new JValue (isTouchEvent);
 		        JNIEnv.CallStaticVoidMethod  (OverscrollHelper.class_ref, OverscrollHelper.id_overScrollBy_Lcom_dranerel_pulltorefresh_library_PullToRefreshBase_IIIIIIFZ, __args);
 			} finally {
-		        JNIEnv.DeleteLocalRef (intPtr_base0);
+		        JNIEnv.DeleteLocalRef (native_base);
 			}
 	   }
 	}
