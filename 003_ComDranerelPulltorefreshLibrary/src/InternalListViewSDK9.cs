@@ -17,8 +17,7 @@ namespace Com.Dranerel.Pulltorefresh.Library
 			get {
 				// Caches the global class reference in java_class_handle on first use; later calls
 				// reuse it.
-				IntPtr local_ref = JNIEnv.FindClass ("com/dranerel/pulltorefresh/library/InternalListViewSDK9", ref java_class_handle);
-				return local_ref;
+				return JNIEnv.FindClass ("com/dranerel/pulltorefresh/library/InternalListViewSDK9", ref java_class_handle);
 			}
 		}
 

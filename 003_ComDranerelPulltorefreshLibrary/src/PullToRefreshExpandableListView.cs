@@ -191,8 +191,7 @@ namespace Com.Dranerel.Pulltorefresh.Library
             IAttributeSet attrs = Java.Lang.Object.GetObject<IAttributeSet>(native_p1, JniHandleOwnership.DoNotTransfer);
             // The returned view goes back to Java as a new local reference, which the JNI caller
             // is then responsible for.
-            IntPtr result = JNIEnv.ToLocalJniHandle(view.CreateRefreshableView(context, attrs));
-            return result;
+            return JNIEnv.ToLocalJniHandle(view.CreateRefreshableView(context, attrs));
         }
 
         [Register("createRefreshableView", "(Landroid/content/Context;Landroid/util/AttributeSet;)Landroid/widget/ExpandableListView;", "GetCreateRefreshableView_Landroid_content_Context_Landroid_util_AttributeSet_Handler")]
